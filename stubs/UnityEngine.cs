@@ -1,0 +1,2 @@
+// Stands in for the Unity engine, which is not rebuilt here.
+namespace UnityEngine { }
